@@ -1433,6 +1433,31 @@ namespace Werkzeugmacher
 			}
 		}//ausmaßeMinimieren
 
+		unsafe void kopieren(float breite, float höhe, Graphics g)
+		{//das Werkzeug ohne die Hilfen für den Bildschirm auf der Hintergrundfarbe für Kopien neu zeichnen und als Bild in die Zwischenablage legen
+			PointF ecke1 = einstellungen.quaderEcke1,
+				ecke2 = einstellungen.quaderEcke2,
+				ecke3 = einstellungen.quaderEcke3;
+			ausmaßeMinimieren(&breite, &höhe);
+			if (einstellungen.werkzeugart == Werkzeugart.Quader && einstellungen.quaderGitterlinienNichtKopieren)
+			{//der Quader wird gezeichnet, wo er liegt: für die Kopie in die linke untere Ecke schieben
+				float dx = einstellungen.linienbreiteN - 1 - ecke1.X,
+					dy = 1 - einstellungen.linienbreiteN - ecke1.Y;
+				einstellungen.quaderEcke1 = new PointF(ecke1.X + dx, ecke1.Y + dy);
+				einstellungen.quaderEcke2 = new PointF(ecke2.X + dx, ecke2.Y + dy);
+				einstellungen.quaderEcke3 = new PointF(ecke3.X + dx, ecke3.Y + dy);
+			}
+			Bitmap bild = new Bitmap((int)breite, (int)höhe, g);//mit der Auflösung des Bildschirms
+			Graphics gBild = Graphics.FromImage(bild);
+			gBild.Clear(einstellungen.hintergrundfarbeKopien);
+			werkzeugZeichnen(breite, höhe, gBild, false);
+			gBild.Dispose();
+			einstellungen.quaderEcke1 = ecke1;
+			einstellungen.quaderEcke2 = ecke2;
+			einstellungen.quaderEcke3 = ecke3;
+			Clipboard.SetImage(bild);
+		}//kopieren
+
 		private void buttonKopieren_Click(object sender, EventArgs e)
 		{
 			Graphics g = null;
