@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static Werkzeugmacher.Tests.Programm;
@@ -27,19 +26,10 @@ namespace Werkzeugmacher.Tests
             using (var programm = new Programm())
             {
                 // Mono übernimmt Minimized erst, wenn das Fenster schon sichtbar ist: der Zustand vor dem Zeigen zählt.
-                Form1 f = new Form1(new[] { "/m" });
-                try
-                {
-                    Assert.Equal(FormWindowState.Minimized, f.WindowState);
-                    Assert.False(f.werkzeugfenster.Visible);
-                    Assert.False(f.obWerkzeugfensterSichtbar);
-                }
-                finally
-                {
-                    f.timer.Stop();
-                    f.timerTransp.Stop();
-                    f.Dispose();
-                }
+                Form1 f = programm.Bauen("/m");
+                Assert.Equal(FormWindowState.Minimized, f.WindowState);
+                Assert.False(f.werkzeugfenster.Visible);
+                Assert.False(f.obWerkzeugfensterSichtbar);
             }
         }
 

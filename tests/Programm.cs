@@ -32,10 +32,17 @@ namespace Werkzeugmacher.Tests
             datei = new Einstellungen().DateinameErmitteln();
         }
 
-        public Form1 Starten(params string[] args)
+        // Baut Form1 wie Main, ohne es schon zu zeigen.
+        public Form1 Bauen(params string[] args)
         {
             Form1 f = new Form1(args);
             hauptfenster.Add(f);
+            return f;
+        }
+
+        public Form1 Starten(params string[] args)
+        {
+            Form1 f = Bauen(args);
             f.Show();
             Pumpen();
             return f;
