@@ -368,7 +368,7 @@ namespace Werkzeugmacher
             {
                 snY = höhe;
                 snX = (float)(cosW * höhe / sinW);
-                if (snX > breite)
+                if (Math.Abs(snX) > breite)
                 {
                     snX = breite;
                     snY = (float)(sinW * breite / cosW);

@@ -36,6 +36,7 @@ namespace Werkzeugmacher.Tests
         [InlineData("Geodreieck auf der Hypotenuse")]
         [InlineData("Karopapier")]
         [InlineData("Linie waagrecht")]
+        [InlineData("Linie steil bei 120°")]
         [InlineData("Quader ohne Gitter")]
         [InlineData("Quader mit Gitter")]
         public void KopieIstAufDasWerkzeugZugeschnitten(string fall)
@@ -69,6 +70,15 @@ namespace Werkzeugmacher.Tests
                     case "Linie waagrecht":
                         Reiter(f, Werkzeugart.Linie);
                         erwartet = new Size(s.Width, (int)(3 * e.linienbreiteN));
+                        break;
+                    case "Linie steil bei 120°":// 120° = -60°; hohes, schmales Fenster: die Linie endet an den Seiten
+                        w.ClientSize = new Size(230, 700);
+                        Reiter(f, Werkzeugart.Linie);
+                        Klicken(f, "buttonLinieSenkrecht");
+                        for (int i = 0; i < 6; i++)
+                            Klicken(f, "buttonLinie5Grad");
+                        s = w.pictureBoxWerkzeug.ClientSize;
+                        erwartet = new Size((int)(2 * Math.Ceiling(s.Width / 2f)), (int)(2 * Math.Ceiling(s.Width / 2f * Math.Tan(Math.PI / 3))));
                         break;
                     case "Quader ohne Gitter":
                         Reiter(f, Werkzeugart.Quader);
