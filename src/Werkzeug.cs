@@ -224,6 +224,11 @@ namespace Werkzeugmacher
             case Werkzeugart.Quader:
                 quaderZeichnen(breite, höhe, g, penH, penN, penG, aufBildschirm); break;
         }
+        penH.Dispose();
+        penN.Dispose();
+        penG.Dispose();
+        brushH.Dispose();
+        font.Dispose();
     }//werkzeugZeichnen
 
     void quaderZeichnen(float breite, float höhe, Graphics g, Pen penD, Pen penH, Pen penG, bool obAufBildschirm)
@@ -303,6 +308,7 @@ namespace Werkzeugmacher
                     stift = penG;
                 g.DrawLine(stift, h, 0, h, -höhe);
             }
+            pen.Dispose();
         }//Gitterlinien
 
         //den Quader zeichnen
@@ -313,6 +319,7 @@ namespace Werkzeugmacher
             g.DrawEllipse(penQuaderEcken, ecke1.X - r, ecke1.Y - r, 2 * r, 2 * r);
             g.DrawEllipse(penQuaderEcken, ecke2.X - r, ecke2.Y - r, 2 * r, 2 * r);
             g.DrawEllipse(penQuaderEcken, ecke3.X - r, ecke3.Y - r, 2 * r, 2 * r);
+            penQuaderEcken.Dispose();
         }//Quader-Ecken-Kreise zeichnen
 
         if (einstellungen.quaderVerborgeneLinien)
@@ -388,7 +395,8 @@ namespace Werkzeugmacher
         if (einstellungen.linieMittelpunkt)
         {
             float r = (float)(1.5 * einstellungen.linienbreiteH);
-            g.FillEllipse(new SolidBrush(penD.Color), r, r, -2 * r, -2 * r);
+            using (SolidBrush brush = new SolidBrush(penD.Color))
+                g.FillEllipse(brush, r, r, -2 * r, -2 * r);
         }
         if (obWinkelAnzeigen)
         {
@@ -439,7 +447,8 @@ namespace Werkzeugmacher
 			ecken = new PointF[3] { new PointF(-y, 0), new PointF(y, 0), new PointF(0, -y) };
 
 			if (obTransparent)
-				g.FillPolygon(new SolidBrush(einstellungen.geoFarbe), ecken); //innen füllen
+				using (SolidBrush brush = new SolidBrush(einstellungen.geoFarbe))
+					g.FillPolygon(brush, ecken); //innen füllen
 
 			g.DrawPolygon(penH, ecken); //Linien nachziehen
 
@@ -549,6 +558,7 @@ namespace Werkzeugmacher
 				schließButtonZeichnen(g, koor);
 			}
 			#endregion Geodreieck zeichnen
+			font2.Dispose();
 		}//geodreieckZeichnen
 		
 		void schließButtonZeichnen(Graphics g, PointF koordinaten)
@@ -563,6 +573,7 @@ namespace Werkzeugmacher
 			x = r / 2;
 			g.DrawLine(penX, l - x, y - x, l + x, y + x);
 			g.DrawLine(penX, l - x, y + x, l + x, y - x);
+			penX.Dispose();
 		}//schließButtonZeichnen
 
 		void größeButtonZeichnen(Graphics g, PointF koordinaten)
@@ -579,6 +590,7 @@ namespace Werkzeugmacher
 			penX.StartCap = LineCap.ArrowAnchor; //Doppelpfeil für die Längenänderung
 			float x = (float)(r * 0.8);
 			g.DrawLine(penX, l - x, y, l + x, y);
+			penX.Dispose();
 		}//größeButtonZeichnen
 
 		void linealZeichnen(float breite, float höhe, Graphics g,
@@ -625,7 +637,8 @@ namespace Werkzeugmacher
 			//Lineal ausfüllen
 			if (obTransparent)
 			{
-				g.FillRectangle(new SolidBrush(einstellungen.linealFarbe), an);//die Fläche des Lineals füllen
+				using (SolidBrush brush = new SolidBrush(einstellungen.linealFarbe))
+					g.FillRectangle(brush, an);//die Fläche des Lineals füllen
 			}
 			g.DrawRectangle(penH, an.X, an.Y, an.Width, an.Height);
 			//nur innerhalb des Lineals zeichnen
@@ -641,7 +654,8 @@ namespace Werkzeugmacher
 																	new PointF((float)(drehPunktAbstand + r / 8), (float)(r / 2)),
 																	new PointF((float)(drehPunktAbstand - r / 8), (float)(r / 2))
 															};
-				g.FillPolygon(new SolidBrush(bgFarbe), dreieck);
+				using (SolidBrush brush = new SolidBrush(bgFarbe))
+					g.FillPolygon(brush, dreieck);
 			}
 
 			//die Linien zeichnen
@@ -765,6 +779,8 @@ namespace Werkzeugmacher
 					pen2 = penD2;
 				g.DrawLine(pen2, 0, x, breite, x);
 			}
+			penD2.Dispose();
+			penH2.Dispose();
 		}//karopapierZeichnen
 
 		void koordinatensystemZeichnen(float breite, float höhe, Graphics g,
