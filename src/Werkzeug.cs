@@ -26,6 +26,7 @@ namespace Werkzeugmacher
         public float drehung; //in Grad
         // nur beim Lineal
         public float drehPunktAbstand; //Fallunterscheidung: der Punkt der bewegt wird: Linealkante, rechts oder links der Drehpunkt?
+        Bitmap kopie; //das zuletzt in die Zwischenablage gelegte Bild: die Zwischenablage kann es bis zum Einfügen brauchen
 
         private System.Windows.Forms.Button buttonKopierenBildschirm;
         private System.Windows.Forms.Button buttonKopieren;
@@ -1472,6 +1473,9 @@ namespace Werkzeugmacher
 			einstellungen.quaderEcke2 = ecke2;
 			einstellungen.quaderEcke3 = ecke3;
 			Clipboard.SetImage(bild);
+			if (kopie != null)
+				kopie.Dispose();//erst das vorige Bild freigeben
+			kopie = bild;
 		}//kopieren
 
 		private void buttonKopieren_Click(object sender, EventArgs e)
