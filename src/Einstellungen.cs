@@ -83,8 +83,8 @@ namespace Werkzeugmacher
     public int              schriftgröße;
     public bool             antiAlias;       // zB. um Schrift besser lesbar zu machen
 
-    public bool             schnellstartAnzeigen;   // wenn an ist, dann wird der Schnellstart2 beim Start angezeigt
-    public int              schnellstartfensterX;   // Position des Schnellstart2-Fensters
+    public bool             schnellstartAnzeigen;   // wenn an ist, dann wird der Schnellstart beim Start angezeigt
+    public int              schnellstartfensterX;   // Position des Schnellstart-Fensters
     public int              schnellstartfensterY;
     
     public int              geoTransparenz;     // Wert zwischen 0 und 100, 0 heißt: keine Transparenz
@@ -163,98 +163,94 @@ namespace Werkzeugmacher
     #region DateinameErmitteln()
     public String DateinameErmitteln()
     {
-      String Datei = Environment.GetEnvironmentVariable("APPDATA") + "\\Werkzeugmacher.dat";
-      return Datei;
+      return Environment.GetEnvironmentVariable("APPDATA") + "\\Werkzeugmacher.dat";
     } // DateinameErmitteln
     #endregion
 
     #region Speichern()
     public void Speichern()
     {
-      System.IO.BinaryWriter euchsbw;
-      System.IO.FileStream euchsfs = null;
-      euchsbw = null;
-      Exception einleseFehler = null;
+      System.IO.BinaryWriter schreiber = null;
+      System.IO.FileStream datei = null;
       try
       {
-        euchsfs = new System.IO.FileStream(DateinameErmitteln(), System.IO.FileMode.Create);
-        euchsbw = new System.IO.BinaryWriter(euchsfs);
-        euchsbw.Write((int)6);
+        datei = new System.IO.FileStream(DateinameErmitteln(), System.IO.FileMode.Create);
+        schreiber = new System.IO.BinaryWriter(datei);
+        schreiber.Write(6);
 
-        euchsbw.Write((int)werkzeugart);
+        schreiber.Write((int)werkzeugart);
 
-        euchsbw.Write((int)linealDrehung);
-        euchsbw.Write((float)linealbreite);
+        schreiber.Write(linealDrehung);
+        schreiber.Write(linealbreite);
 
-        euchsbw.Write((bool)koorGitternetzAnzeigen);
-        euchsbw.Write((int)gitterVerfeinerung);
-        euchsbw.Write((bool)koorObXAchse);
-        euchsbw.Write((bool)koorObYAchse);
-        euchsbw.Write((bool)koorObZAchse);
-        euchsbw.Write((bool)koorXStriche);
-        euchsbw.Write((bool)koorXPfeil);
-        euchsbw.Write((bool)koorXZahlen);
-        euchsbw.Write((bool)koorYStriche);
-        euchsbw.Write((bool)koorYPfeil);
-        euchsbw.Write((bool)koorYZahlen);
-        euchsbw.Write((bool)koorZStriche);
-        euchsbw.Write((bool)koorZPfeil);
-        euchsbw.Write((bool)koorZZahlen);
-        euchsbw.Write((float)koorZFaktor);
-        euchsbw.Write((bool)koorNurQuadrantI);
-        euchsbw.Write((float)koorXVerschiebung);
-        euchsbw.Write((float)koorYVerschiebung);
-        euchsbw.Write((int)karoEinheitHervorheben);
+        schreiber.Write(koorGitternetzAnzeigen);
+        schreiber.Write(gitterVerfeinerung);
+        schreiber.Write(koorObXAchse);
+        schreiber.Write(koorObYAchse);
+        schreiber.Write(koorObZAchse);
+        schreiber.Write(koorXStriche);
+        schreiber.Write(koorXPfeil);
+        schreiber.Write(koorXZahlen);
+        schreiber.Write(koorYStriche);
+        schreiber.Write(koorYPfeil);
+        schreiber.Write(koorYZahlen);
+        schreiber.Write(koorZStriche);
+        schreiber.Write(koorZPfeil);
+        schreiber.Write(koorZZahlen);
+        schreiber.Write(koorZFaktor);
+        schreiber.Write(koorNurQuadrantI);
+        schreiber.Write(koorXVerschiebung);
+        schreiber.Write(koorYVerschiebung);
+        schreiber.Write(karoEinheitHervorheben);
         
-        euchsbw.Write((float)geoWinkelFaktor);
-        euchsbw.Write((int)geoDrehung);
+        schreiber.Write(geoWinkelFaktor);
+        schreiber.Write(geoDrehung);
 
-        euchsbw.Write((bool)linieMittelpunkt);     // linke Taste: Mittelpunkt verschieben
-        euchsbw.Write((float)linieDrehung);           // Drehung der Linie
+        schreiber.Write(linieMittelpunkt);     // linke Taste: Mittelpunkt verschieben
+        schreiber.Write(linieDrehung);           // Drehung der Linie
 
-        euchsbw.Write((bool)quaderVerborgeneLinien);
-        euchsbw.Write((bool)quaderStricheln);
-        euchsbw.Write((bool)quaderGitterlinienNichtKopieren);
-        euchsbw.Write((bool)quaderGepunkteteZwischenlinien);
+        schreiber.Write(quaderVerborgeneLinien);
+        schreiber.Write(quaderStricheln);
+        schreiber.Write(quaderGitterlinienNichtKopieren);
+        schreiber.Write(quaderGepunkteteZwischenlinien);
 
-        euchsbw.Write(quaderEcke1.X);   // Standard-Kopierquader
-        euchsbw.Write(quaderEcke1.Y);
-        euchsbw.Write(quaderEcke2.X);
-        euchsbw.Write(quaderEcke2.Y);
-        euchsbw.Write(quaderEcke3.X);
-        euchsbw.Write(quaderEcke3.Y);
+        schreiber.Write(quaderEcke1.X);   // Standard-Kopierquader
+        schreiber.Write(quaderEcke1.Y);
+        schreiber.Write(quaderEcke2.X);
+        schreiber.Write(quaderEcke2.Y);
+        schreiber.Write(quaderEcke3.X);
+        schreiber.Write(quaderEcke3.Y);
 
-        euchsbw.Write((float)pixelProEinheit);// Größe einer Einheit im Koordinatensystem in Pixel
-        euchsbw.Write((float)linienbreiteH);
-        euchsbw.Write((float)linienbreiteN);
-        euchsbw.Write((float)linienbreiteG);
-        euchsbw.Write((int)linienfarbeH.ToArgb());
-        euchsbw.Write((int)linienfarbeN.ToArgb());
-        euchsbw.Write((int)linienfarbeG.ToArgb());
-        euchsbw.Write((int)hintergrundfarbeKopien.ToArgb());
-        euchsbw.Write((int)geoFarbe.ToArgb());
-        euchsbw.Write((int)linealFarbe.ToArgb());
-        euchsbw.Write((int)schriftgröße);
-        euchsbw.Write((bool)antiAlias);
+        schreiber.Write(pixelProEinheit);// Größe einer Einheit im Koordinatensystem in Pixel
+        schreiber.Write(linienbreiteH);
+        schreiber.Write(linienbreiteN);
+        schreiber.Write(linienbreiteG);
+        schreiber.Write(linienfarbeH.ToArgb());
+        schreiber.Write(linienfarbeN.ToArgb());
+        schreiber.Write(linienfarbeG.ToArgb());
+        schreiber.Write(hintergrundfarbeKopien.ToArgb());
+        schreiber.Write(geoFarbe.ToArgb());
+        schreiber.Write(linealFarbe.ToArgb());
+        schreiber.Write(schriftgröße);
+        schreiber.Write(antiAlias);
 
-        euchsbw.Write((bool)schnellstartAnzeigen);
-        euchsbw.Write((int)schnellstartfensterX);
-        euchsbw.Write((int)schnellstartfensterY);
+        schreiber.Write(schnellstartAnzeigen);
+        schreiber.Write(schnellstartfensterX);
+        schreiber.Write(schnellstartfensterY);
 
-        euchsbw.Write((int)geoTransparenz);
-        euchsbw.Write((int)linealTransparenz);
+        schreiber.Write(geoTransparenz);
+        schreiber.Write(linealTransparenz);
       }
       catch (Exception e)
       {
-        einleseFehler = e;
-        MessageBox.Show("Fehler beim Speichern der Einstellungen:\n\n" + einleseFehler.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show("Fehler beim Speichern der Einstellungen:\n\n" + e.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       {
-        if (euchsbw != null)
-          euchsbw.Close();
-        if (euchsfs != null)
-          euchsfs.Close();
+        if (schreiber != null)
+          schreiber.Close();
+        if (datei != null)
+          datei.Close();
       }
     } // Speichern()
     #endregion
@@ -262,81 +258,78 @@ namespace Werkzeugmacher
     #region Öffnen()
     public bool Öffnen()
     {
-      System.IO.BinaryReader euchsbr;
-      System.IO.FileStream euchsfs = null;
-      euchsbr = null;
-      euchsfs = null;
-      euchsbr = null;
+      System.IO.BinaryReader leser = null;
+      System.IO.FileStream datei = null;
       bool getestet = false;
       try
       {
-        euchsfs = new System.IO.FileStream(DateinameErmitteln(), System.IO.FileMode.Open,
+        datei = new System.IO.FileStream(DateinameErmitteln(), System.IO.FileMode.Open,
                                            System.IO.FileAccess.Read, System.IO.FileShare.Read);
-        euchsbr = new System.IO.BinaryReader(euchsfs);
+        leser = new System.IO.BinaryReader(datei);
 
-        int version = euchsbr.ReadInt32();
+        int version = leser.ReadInt32();
 
         if (version == 6)
         {
-          werkzeugart = (Werkzeugart)euchsbr.ReadInt32();
+          werkzeugart = (Werkzeugart)leser.ReadInt32();
 
-          linealDrehung = euchsbr.ReadInt32();
-          linealbreite = euchsbr.ReadSingle();
+          linealDrehung = leser.ReadInt32();
+          linealbreite = leser.ReadSingle();
 
-          koorGitternetzAnzeigen = euchsbr.ReadBoolean();
-          gitterVerfeinerung = euchsbr.ReadInt32();
-          koorObXAchse = euchsbr.ReadBoolean();
-          koorObYAchse = euchsbr.ReadBoolean();
-          koorObZAchse = euchsbr.ReadBoolean();
-          koorXStriche = euchsbr.ReadBoolean();
-          koorXPfeil = euchsbr.ReadBoolean();
-          koorXZahlen = euchsbr.ReadBoolean();
-          koorYStriche = euchsbr.ReadBoolean();
-          koorYPfeil = euchsbr.ReadBoolean();
-          koorYZahlen = euchsbr.ReadBoolean();
-          koorZStriche = euchsbr.ReadBoolean();
-          koorZPfeil = euchsbr.ReadBoolean();
-          koorZZahlen = euchsbr.ReadBoolean();
-          koorZFaktor = euchsbr.ReadSingle();
-          koorNurQuadrantI = euchsbr.ReadBoolean();
-          koorXVerschiebung = euchsbr.ReadSingle();
-          koorYVerschiebung = euchsbr.ReadSingle();
-          karoEinheitHervorheben = euchsbr.ReadInt32();
+          koorGitternetzAnzeigen = leser.ReadBoolean();
+          gitterVerfeinerung = leser.ReadInt32();
+          koorObXAchse = leser.ReadBoolean();
+          koorObYAchse = leser.ReadBoolean();
+          koorObZAchse = leser.ReadBoolean();
+          koorXStriche = leser.ReadBoolean();
+          koorXPfeil = leser.ReadBoolean();
+          koorXZahlen = leser.ReadBoolean();
+          koorYStriche = leser.ReadBoolean();
+          koorYPfeil = leser.ReadBoolean();
+          koorYZahlen = leser.ReadBoolean();
+          koorZStriche = leser.ReadBoolean();
+          koorZPfeil = leser.ReadBoolean();
+          koorZZahlen = leser.ReadBoolean();
+          koorZFaktor = leser.ReadSingle();
+          koorNurQuadrantI = leser.ReadBoolean();
+          koorXVerschiebung = leser.ReadSingle();
+          koorYVerschiebung = leser.ReadSingle();
+          karoEinheitHervorheben = leser.ReadInt32();
 
-          geoWinkelFaktor = euchsbr.ReadSingle();
-          geoDrehung = euchsbr.ReadInt32();
+          geoWinkelFaktor = leser.ReadSingle();
+          geoDrehung = leser.ReadInt32();
 
-          linieMittelpunkt = euchsbr.ReadBoolean();     // linke Taste: Mittelpunkt verschieben
-          linieDrehung = euchsbr.ReadSingle();           // Drehung der Linie
+          linieMittelpunkt = leser.ReadBoolean();     // linke Taste: Mittelpunkt verschieben
+          linieDrehung = leser.ReadSingle();           // Drehung der Linie
 
-          quaderVerborgeneLinien = euchsbr.ReadBoolean();
-          quaderStricheln = euchsbr.ReadBoolean();
-          quaderGitterlinienNichtKopieren = euchsbr.ReadBoolean();
-          quaderGepunkteteZwischenlinien = euchsbr.ReadBoolean();
+          quaderVerborgeneLinien = leser.ReadBoolean();
+          quaderStricheln = leser.ReadBoolean();
+          quaderGitterlinienNichtKopieren = leser.ReadBoolean();
+          quaderGepunkteteZwischenlinien = leser.ReadBoolean();
 
-          quaderEcke1 = new PointF(euchsbr.ReadSingle(), euchsbr.ReadSingle());
-          quaderEcke2 = new PointF(euchsbr.ReadSingle(), euchsbr.ReadSingle());
-          quaderEcke3 = new PointF(euchsbr.ReadSingle(), euchsbr.ReadSingle());
+          quaderEcke1 = new PointF(leser.ReadSingle(), leser.ReadSingle());
+          quaderEcke2 = new PointF(leser.ReadSingle(), leser.ReadSingle());
+          quaderEcke3 = new PointF(leser.ReadSingle(), leser.ReadSingle());
 
-          pixelProEinheit = euchsbr.ReadSingle();
-          linienbreiteH = euchsbr.ReadSingle();
-          linienbreiteN = euchsbr.ReadSingle();
-          linienbreiteG = euchsbr.ReadSingle();
-          linienfarbeH = Color.FromArgb((int)euchsbr.ReadInt32());
-          linienfarbeN = Color.FromArgb((int)euchsbr.ReadInt32());
-          linienfarbeG = Color.FromArgb((int)euchsbr.ReadInt32());
-          hintergrundfarbeKopien = Color.FromArgb((int)euchsbr.ReadInt32());
-          geoFarbe = Color.FromArgb((int)euchsbr.ReadInt32());
-          linealFarbe = Color.FromArgb((int)euchsbr.ReadInt32());
-          schriftgröße = euchsbr.ReadInt32();
-          antiAlias = euchsbr.ReadBoolean();
+          pixelProEinheit = leser.ReadSingle();
+          linienbreiteH = leser.ReadSingle();
+          linienbreiteN = leser.ReadSingle();
+          linienbreiteG = leser.ReadSingle();
+          linienfarbeH = Color.FromArgb(leser.ReadInt32());
+          linienfarbeN = Color.FromArgb(leser.ReadInt32());
+          linienfarbeG = Color.FromArgb(leser.ReadInt32());
+          hintergrundfarbeKopien = Color.FromArgb(leser.ReadInt32());
+          geoFarbe = Color.FromArgb(leser.ReadInt32());
+          linealFarbe = Color.FromArgb(leser.ReadInt32());
+          schriftgröße = leser.ReadInt32();
+          antiAlias = leser.ReadBoolean();
 
-          schnellstartAnzeigen = euchsbr.ReadBoolean();
-          schnellstartfensterX = euchsbr.ReadInt32();
-          schnellstartfensterY = euchsbr.ReadInt32();
+          schnellstartAnzeigen = leser.ReadBoolean();
+          schnellstartfensterX = leser.ReadInt32();
+          schnellstartfensterY = leser.ReadInt32();
 
-          geoTransparenz = euchsbr.ReadInt32();
-          linealTransparenz = euchsbr.ReadInt32();
+          geoTransparenz = leser.ReadInt32();
+          linealTransparenz = leser.ReadInt32();
 
           getestet = true;
         }
@@ -346,10 +339,10 @@ namespace Werkzeugmacher
       }
       finally
       {
-        if (euchsbr != null)
-          euchsbr.Close();
-        if (euchsfs != null)
-          euchsfs.Close();
+        if (leser != null)
+          leser.Close();
+        if (datei != null)
+          datei.Close();
       }
       return getestet;
     } // Öffnen()
