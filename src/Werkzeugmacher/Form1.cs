@@ -51,20 +51,13 @@ namespace Werkzeugmacher
             if (xpos + werkzeugfenster.Size.Width > monitor.Width + monitor.X)
             {
                 xpos = monitor.Width + monitor.X - werkzeugfenster.Size.Width;
-            };
+            }
             pos = new Point(xpos, ypos);
             werkzeugfenster.Location = pos;
 
-            string[] argum = null;
-            try
+            for (int i = 0; i < args.Length; i++)
             {
-                argum = args; }
-            catch
-            { }
-            string arg = null;
-            for (int i = 0; i < argum.Length; i++)
-            {
-                arg = argum[i];
+                string arg = args[i];
                 if (arg == "/m") {
                     WindowState = FormWindowState.Minimized;
                 }
@@ -152,11 +145,9 @@ namespace Werkzeugmacher
             einstellungen.werkzeugart = (Werkzeugart)tabControlWerkzeuge.SelectedIndex;
             einstellungen.linealDrehung = einstellungen.linealDrehung % 4;
 
-            float k = (float)numericUpDownLinealbreite.Value;
-            einstellungen.linealbreite = k;
+            einstellungen.linealbreite = (float)numericUpDownLinealbreite.Value;
             einstellungen.koorGitternetzAnzeigen = checkBoxKoorGitter.Checked;
-            int j = (int)numericUpDownVerfeinerung.Value;
-            einstellungen.gitterVerfeinerung = j;
+            einstellungen.gitterVerfeinerung = (int)numericUpDownVerfeinerung.Value;
             einstellungen.koorObXAchse = checkBoxObXAchse.Checked;
             einstellungen.koorObYAchse = checkBoxObYAchse.Checked;
             einstellungen.koorObZAchse = checkBoxObZAchse.Checked;
@@ -169,8 +160,7 @@ namespace Werkzeugmacher
             einstellungen.koorZStriche = checkBoxZStriche.Checked;
             einstellungen.koorZPfeil = checkBoxZPfeil.Checked;
             einstellungen.koorZZahlen = checkBoxZZahlen.Checked;
-            float z = (float)numericUpDownkoorZLänge.Value;
-            einstellungen.koorZFaktor = z;
+            einstellungen.koorZFaktor = (float)numericUpDownkoorZLänge.Value;
             einstellungen.koorNurQuadrantI = checkBoxNurQuadrantI.Checked;
 
             einstellungen.karoEinheitHervorheben = 0;
@@ -187,18 +177,15 @@ namespace Werkzeugmacher
                 einstellungen.karoEinheitHervorheben = 3;
             }
 
-            float r = (float)numericUpDownWinkelBeschr.Value;
-            einstellungen.geoWinkelFaktor = r;
-            int d;
+            einstellungen.geoWinkelFaktor = (float)numericUpDownWinkelBeschr.Value;
             if (radioButtonGeoHypotenuse.Checked)
             {
-                d = 1;
+                einstellungen.geoDrehung = 1;
             }
             else
             {
-                d = 0;
+                einstellungen.geoDrehung = 0;
             }
-            einstellungen.geoDrehung = d;
 
             einstellungen.linieMittelpunkt = checkBoxLinieMittelpunkt.Checked;
 
@@ -207,45 +194,30 @@ namespace Werkzeugmacher
             einstellungen.quaderVerborgeneLinien = checkBoxQuaderVerborgen.Checked;
             einstellungen.quaderGepunkteteZwischenlinien = checkBoxQuaderGitterGepunktet.Checked;
 
-            decimal m = numericUpDownEinheit.Value;
-            einstellungen.pixelProEinheit = Decimal.ToSingle(m);
-            decimal n = numericUpDownLinienbreiteH.Value;
-            einstellungen.linienbreiteH = Decimal.ToSingle(n);
-            decimal o = numericUpDownLinienbreiteN.Value;
-            einstellungen.linienbreiteN = Decimal.ToSingle(o);
-            decimal p = numericUpDownLinienbreiteG.Value;
-            einstellungen.linienbreiteG = Decimal.ToSingle(p);
-            Color f = this.buttonFarbeH.BackColor;
-            einstellungen.linienfarbeH = f;
-            Color c = this.buttonFarbeN.BackColor;
-            einstellungen.linienfarbeN = c;
-            Color b = this.buttonFarbeG.BackColor;
-            einstellungen.linienfarbeG = b;
-            Color a = this.buttonHintergrundKopien.BackColor;
-            einstellungen.hintergrundfarbeKopien = a;
-            Color h = this.buttonGeoFarbe.BackColor;
-            einstellungen.geoFarbe = h;
-            Color g = this.buttonLinealFarbe.BackColor;
-            einstellungen.linealFarbe = g;
-            decimal l = numericUpDownSchrift.Value;
-            einstellungen.schriftgröße = Decimal.ToInt32(l);
+            einstellungen.pixelProEinheit = Decimal.ToSingle(numericUpDownEinheit.Value);
+            einstellungen.linienbreiteH = Decimal.ToSingle(numericUpDownLinienbreiteH.Value);
+            einstellungen.linienbreiteN = Decimal.ToSingle(numericUpDownLinienbreiteN.Value);
+            einstellungen.linienbreiteG = Decimal.ToSingle(numericUpDownLinienbreiteG.Value);
+            einstellungen.linienfarbeH = this.buttonFarbeH.BackColor;
+            einstellungen.linienfarbeN = this.buttonFarbeN.BackColor;
+            einstellungen.linienfarbeG = this.buttonFarbeG.BackColor;
+            einstellungen.hintergrundfarbeKopien = this.buttonHintergrundKopien.BackColor;
+            einstellungen.geoFarbe = this.buttonGeoFarbe.BackColor;
+            einstellungen.linealFarbe = this.buttonLinealFarbe.BackColor;
+            einstellungen.schriftgröße = Decimal.ToInt32(numericUpDownSchrift.Value);
             einstellungen.antiAlias = checkBoxAntiAlias.Checked;
             einstellungen.schnellstartAnzeigen = checkBoxSchnellstart.Checked;
-            decimal q = numericUpDownGeoTransparenz.Value;
-            einstellungen.geoTransparenz = Decimal.ToInt32(q);
-            decimal t = numericUpDownlinealTransparenz.Value;
-            einstellungen.linealTransparenz = Decimal.ToInt32(t);
+            einstellungen.geoTransparenz = Decimal.ToInt32(numericUpDownGeoTransparenz.Value);
+            einstellungen.linealTransparenz = Decimal.ToInt32(numericUpDownlinealTransparenz.Value);
         }
         
         private void einstellungenEintragen()
         {
             einstellungenGesperrt = true;
             tabControlWerkzeuge.SelectedIndex = (int)einstellungen.werkzeugart;
-            decimal linealbreite = (decimal)einstellungen.linealbreite;
-            numericUpDownLinealbreite.Value = linealbreite;
+            numericUpDownLinealbreite.Value = (decimal)einstellungen.linealbreite;
             checkBoxKoorGitter.Checked = einstellungen.koorGitternetzAnzeigen;
-            decimal gitter = (decimal)einstellungen.gitterVerfeinerung;
-            numericUpDownVerfeinerung.Value = gitter;
+            numericUpDownVerfeinerung.Value = einstellungen.gitterVerfeinerung;
             checkBoxObXAchse.Checked = einstellungen.koorObXAchse;
             checkBoxObYAchse.Checked = einstellungen.koorObYAchse;
             checkBoxObZAchse.Checked = einstellungen.koorObZAchse;
@@ -258,8 +230,7 @@ namespace Werkzeugmacher
             checkBoxZStriche.Checked = einstellungen.koorZStriche;
             checkBoxZPfeil.Checked = einstellungen.koorZPfeil;
             checkBoxZZahlen.Checked = einstellungen.koorZZahlen;
-            decimal koorzlaenge = (decimal)einstellungen.koorZFaktor;
-            numericUpDownkoorZLänge.Value = koorzlaenge;
+            numericUpDownkoorZLänge.Value = (decimal)einstellungen.koorZFaktor;
             checkBoxNurQuadrantI.Checked = einstellungen.koorNurQuadrantI;
 
             if (einstellungen.karoEinheitHervorheben == 3)
@@ -279,8 +250,7 @@ namespace Werkzeugmacher
                 radioButtonKaroEinheitNein.Checked = true;
             }
 
-            decimal winkelfaktor = (decimal)einstellungen.geoWinkelFaktor;
-            numericUpDownWinkelBeschr.Value = winkelfaktor;
+            numericUpDownWinkelBeschr.Value = (decimal)einstellungen.geoWinkelFaktor;
             if (einstellungen.geoDrehung != 0)
             {
                 radioButtonGeoHypotenuse.Checked = true;
@@ -296,28 +266,21 @@ namespace Werkzeugmacher
             checkBoxQuaderStricheln.Checked = einstellungen.quaderStricheln;
             checkBoxQuaderVerborgen.Checked = einstellungen.quaderVerborgeneLinien;
             checkBoxQuaderGitterGepunktet.Checked = einstellungen.quaderGepunkteteZwischenlinien;
-            decimal plink = (decimal)einstellungen.pixelProEinheit;
-            numericUpDownEinheit.Value = plink;
-            decimal llinieH = (decimal)einstellungen.linienbreiteH;
-            numericUpDownLinienbreiteH.Value = llinieH;
-            decimal llinieN = (decimal)einstellungen.linienbreiteN;
-            numericUpDownLinienbreiteN.Value = llinieN;
-            decimal llinieG = (decimal)einstellungen.linienbreiteG;
-            numericUpDownLinienbreiteG.Value = llinieG;
+            numericUpDownEinheit.Value = (decimal)einstellungen.pixelProEinheit;
+            numericUpDownLinienbreiteH.Value = (decimal)einstellungen.linienbreiteH;
+            numericUpDownLinienbreiteN.Value = (decimal)einstellungen.linienbreiteN;
+            numericUpDownLinienbreiteG.Value = (decimal)einstellungen.linienbreiteG;
             this.buttonFarbeH.BackColor = einstellungen.linienfarbeH;
             this.buttonFarbeN.BackColor = einstellungen.linienfarbeN;
             this.buttonFarbeG.BackColor = einstellungen.linienfarbeG;
             this.buttonHintergrundKopien.BackColor = einstellungen.hintergrundfarbeKopien;
             this.buttonGeoFarbe.BackColor = einstellungen.geoFarbe;
             this.buttonLinealFarbe.BackColor = einstellungen.linealFarbe;
-            decimal sschrift = (decimal)einstellungen.schriftgröße;
-            numericUpDownSchrift.Value = sschrift;
+            numericUpDownSchrift.Value = einstellungen.schriftgröße;
             checkBoxAntiAlias.Checked = einstellungen.antiAlias;
             checkBoxSchnellstart.Checked = einstellungen.schnellstartAnzeigen;
-            decimal tlineal = (decimal)einstellungen.linealTransparenz;
-            numericUpDownlinealTransparenz.Value = tlineal;
-            decimal tgeo = (decimal)einstellungen.geoTransparenz;
-            numericUpDownGeoTransparenz.Value = tgeo;
+            numericUpDownlinealTransparenz.Value = einstellungen.linealTransparenz;
+            numericUpDownGeoTransparenz.Value = einstellungen.geoTransparenz;
             einstellungenGesperrt = false;
         }
 
@@ -344,10 +307,8 @@ namespace Werkzeugmacher
         {
             // Alle Werkzeugfenster, auch die Bildschirmlineale und
             // Bildschirmgeodreiecke, werden neu gezeichnet.
-            Werkzeug fenster = null;
-            foreach (Werkzeug fenster_loopVariable in Werkzeug.alleWerkzeugfenster)
+            foreach (Werkzeug fenster in Werkzeug.alleWerkzeugfenster)
             {
-                fenster = fenster_loopVariable;
                 if (fenster.transparentesWerkzeug == Werkzeugart.Lineal)
                 {
                     fenster.Opacity = 1 - einstellungen.linealTransparenz / 100.0;
@@ -403,15 +364,12 @@ namespace Werkzeugmacher
 
         private void buttonFarbe_Click(object sender, EventArgs e)
         {
-            Button b = null;
-            b = (Button)sender;
-            Color c0 = b.BackColor;
+            Button b = (Button)sender;
             // Damit die bisher eingestellte Farbe im Dialog erscheint.
-            colorDialogLinienfarbe.Color = c0;
+            colorDialogLinienfarbe.Color = b.BackColor;
             if (colorDialogLinienfarbe.ShowDialog() == DialogResult.OK)
             {
-                Color c1 = colorDialogLinienfarbe.Color;
-                b.BackColor = c1;
+                b.BackColor = colorDialogLinienfarbe.Color;
                 einstellungenAuslesen();
                 neuZeichnen();
             }
@@ -443,7 +401,6 @@ namespace Werkzeugmacher
         private void transparentesGeodreieckErzeugen()
         {
             int seitenlaenge;
-            Werkzeug g = null;
             seitenlaenge = Math.Min(werkzeugfenster.pictureBoxWerkzeug.ClientRectangle.Width,
             werkzeugfenster.pictureBoxWerkzeug.ClientRectangle.Height);
             if (einstellungen.geoDrehung != 0)
@@ -454,8 +411,8 @@ namespace Werkzeugmacher
             {
                 seitenlaenge = (int)(seitenlaenge * 0.7071067812);
             }
-            g = new Werkzeug(einstellungen, Werkzeugart.Geodreieck, seitenlaenge);
-            g.Show();
+            Werkzeug fenster = new Werkzeug(einstellungen, Werkzeugart.Geodreieck, seitenlaenge);
+            fenster.Show();
         }
 
         private void buttonTransparentesLineal_Click(object sender, EventArgs e)
@@ -466,7 +423,6 @@ namespace Werkzeugmacher
         private void transparentesLinealErzeugen()
         {
             int seitenlaenge;
-            Werkzeug g = null;
             if (einstellungen.linealDrehung % 2 != 0)
             {
                 seitenlaenge = werkzeugfenster.pictureBoxWerkzeug.ClientRectangle.Height;
@@ -475,8 +431,8 @@ namespace Werkzeugmacher
             {
                 seitenlaenge = werkzeugfenster.pictureBoxWerkzeug.ClientRectangle.Width;
             }
-            g = new Werkzeug(einstellungen, Werkzeugart.Lineal, seitenlaenge);
-            g.Show();
+            Werkzeug fenster = new Werkzeug(einstellungen, Werkzeugart.Lineal, seitenlaenge);
+            fenster.Show();
         }
 
         private void schnellstartfensterEinAusblenden()
