@@ -124,14 +124,12 @@ namespace Werkzeugmacher
 
     private void numericUpDownEinheit_ValueChanged(object sender, EventArgs e)
     {
-      decimal neuePixelProEinheit = numericUpDownEinheit.Value;
-      einheitHauptformular.Value = neuePixelProEinheit;
+      einheitHauptformular.Value = numericUpDownEinheit.Value;
     }
 
     private void buttonÜbernehmen_Click(object sender, EventArgs e)
     {
-      decimal neuePixelProEinheit = numericUpDownEinheit.Value;
-      einheitHauptformular.Value = neuePixelProEinheit;
+      einheitHauptformular.Value = numericUpDownEinheit.Value;
     }
   }
 }
