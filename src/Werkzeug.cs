@@ -664,7 +664,7 @@ namespace Werkzeugmacher
 			float s, l;//s = Höhe der Skala der Striche, l= linke Ecke der zu schreibenden Ziffer
 			float schritt;//welcher Abstand zwischen den Linien
 			int i;
-			string mm;
+			string zahl;
 			SizeF meas;
 			float f;
 
@@ -676,7 +676,7 @@ namespace Werkzeugmacher
 				f = 0.4f;
 			s = (float)(einstellungen.pixelProEinheit * f);
 
-			mm = null;
+			zahl = null;
 			meas = new SizeF();
 
 			for (i = 0; i * schritt < breite; i++)
@@ -685,12 +685,12 @@ namespace Werkzeugmacher
 				if (i % 10 == 0) // volle Zentimeter
 				{
 					g.DrawLine(penD, y, 0, y, s);
-					mm = (i / 10).ToString();
-					meas = g.MeasureString(mm, font);
+					zahl = (i / 10).ToString();
+					meas = g.MeasureString(zahl, font);
 					l = (float)(y - meas.Width / 2);
 					if (l < 0)//falls der erste Untertstrich l kleiner 0 ist, setzen wir ihn auf Null, dass die Schrift sichtbar ist
 						l = 0;
-					g.DrawString(mm, font, brushH, l, s + 1);
+					g.DrawString(zahl, font, brushH, l, s + 1);
 				}
 				else if (i % 5 == 0)// halbe Zentimeter
 					g.DrawLine(penH, y, 0, y, s);
@@ -764,21 +764,21 @@ namespace Werkzeugmacher
 
 			for (i = 0; i * schritt <= breite; i++)
 			{
-				y = (float)(i * schritt);
+				x = (float)(i * schritt);
 				if (i % einstellungen.gitterVerfeinerung != 0)
 					pen = penH2;
 				else
 					pen = penD2; //die Einheitslinien
-				g.DrawLine(pen, y, 0, y, höhe);
+				g.DrawLine(pen, x, 0, x, höhe);
 			}
 			for (i = 0; i * schritt <= höhe; i++)
 			{
-				x = (float)(i * schritt);
+				y = (float)(i * schritt);
 				if (i % einstellungen.gitterVerfeinerung != 0)
 					pen2 = penH2;
 				else
 					pen2 = penD2;
-				g.DrawLine(pen2, 0, x, breite, x);
+				g.DrawLine(pen2, 0, y, breite, y);
 			}
 			penD2.Dispose();
 			penH2.Dispose();
@@ -791,9 +791,9 @@ namespace Werkzeugmacher
 			float x, y;
 			string zahl;
 			float pfeil;
-			bool ob1;
+			bool nurQuadrantI;
 			float zEnde, zLänge;
-			float ecke;
+			float einheit;
 			float obenX, untenX, obenY, untenY;
 			float zaFaktor;
 			PointF[] pfeile;
@@ -806,8 +806,8 @@ namespace Werkzeugmacher
 			höhe = (int)(höhe / 2) * 2;
 			SizeF grö = new SizeF();
 			pfeil = (float)(2.5 * einstellungen.linienbreiteH);
-			ob1 = einstellungen.koorNurQuadrantI;
-			if (ob1 && !einstellungen.koorObZAchse && einstellungen.koorObXAchse && einstellungen.koorObYAchse)
+			nurQuadrantI = einstellungen.koorNurQuadrantI;
+			if (nurQuadrantI && !einstellungen.koorObZAchse && einstellungen.koorObXAchse && einstellungen.koorObYAchse)
 			{//beim normalen Schaubild (nicht z-Achse) das Origin in die untere linke Ecke legen
 				grö = g.MeasureString("99", font);
 				einstellungen.koorYVerschiebung = höhe / 2 - 1.5f * pfeil - grö.Height;
@@ -828,9 +828,9 @@ namespace Werkzeugmacher
 			obenX = breite / 2 - einstellungen.koorXVerschiebung - 1;
 			obenY = höhe / 2 - einstellungen.koorYVerschiebung;
 			untenY = -(höhe / 2 + einstellungen.koorYVerschiebung) + 1;
-			ecke = einstellungen.pixelProEinheit;
+			einheit = einstellungen.pixelProEinheit;
 
-			linien = (float)(ecke / einstellungen.gitterVerfeinerung);
+			linien = (float)(einheit / einstellungen.gitterVerfeinerung);
 			if (einstellungen.koorGitternetzAnzeigen)
 			{
 				for (x = 0; x <= obenX; x += linien)//Gitternetz auf der positiven x -Achse
@@ -844,7 +844,7 @@ namespace Werkzeugmacher
 			}//Gitternetz anzeigen
 			if (einstellungen.koorObXAchse) //x-Achse zeichnen
 			{
-				g.DrawLine(penD, (ob1 ? 0 : untenX), 0, obenX, 0);//x-Achse	
+				g.DrawLine(penD, (nurQuadrantI ? 0 : untenX), 0, obenX, 0);//x-Achse	
 				if (einstellungen.koorXPfeil)
 				{
 					pfeile = new PointF[3] { new PointF((float)(obenX - pfeil), -pfeil), new PointF(obenX, 0),
@@ -853,34 +853,34 @@ namespace Werkzeugmacher
 				}
 				if (einstellungen.koorXStriche)
 				{
-					for (i = 0; ecke * i < obenX; i++)// auf der x-Achse Markierungsstriche zeichnen
+					for (i = 0; einheit * i < obenX; i++)// auf der x-Achse Markierungsstriche zeichnen
 					{
-						x = (float)(ecke * i);
+						x = (float)(einheit * i);
 						g.DrawLine(penD, x, -pfeil, x, pfeil);
 					}
-					if (!ob1)
+					if (!nurQuadrantI)
 					{
-						for (i = -1; ecke * i >= untenX; i--)//auf der -x-Achse
+						for (i = -1; einheit * i >= untenX; i--)//auf der -x-Achse
 						{
-							x = (float)(ecke * i);
+							x = (float)(einheit * i);
 							g.DrawLine(penD, x, -pfeil, x, pfeil);
 						}
 					}
 				}
 				if (einstellungen.koorXZahlen)
 				{
-					for (i = 1; ecke* i < obenX; i++)//Zahlen der anderen Markierungen zeichnen
+					for (i = 1; einheit* i < obenX; i++)//Zahlen der anderen Markierungen zeichnen
 					{
-						x = (float)(ecke * i);
+						x = (float)(einheit * i);
 						zahl = i.ToString();
 						grö = g.MeasureString(zahl, font);
 						g.DrawString(zahl, font, brushH, (float)(x - grö.Width / 2), (float)(1.5 * pfeil));
 					}
-					if (!ob1)//und die -x-Achse Zahlen
+					if (!nurQuadrantI)//und die -x-Achse Zahlen
 					{
-						for (i = -1; ecke* i >= untenX; i--)
+						for (i = -1; einheit* i >= untenX; i--)
 						{
-							x = (float)(ecke * i);
+							x = (float)(einheit * i);
 							zahl = i.ToString();
 							grö = g.MeasureString(zahl, font);
 							g.DrawString(zahl, font, brushH, (float)(x - grö.Width / 2), (float)(1.5 * pfeil));
@@ -891,7 +891,7 @@ namespace Werkzeugmacher
 
 			if (einstellungen.koorObYAchse)
 			{
-				y = (ob1 ? 0 : obenY);
+				y = (nurQuadrantI ? 0 : obenY);
 				g.DrawLine(penD, 0, y, 0, untenY);//y-Achse = <0;obenY] falls der y-Nullpunkt auf die untere x-Achse gesetzt ist, dann überall Nullpunkt=Minimum Pfeilzeichnern/Zahl
 				if (einstellungen.koorYPfeil)
 				{
@@ -901,35 +901,35 @@ namespace Werkzeugmacher
 				}
 				if (einstellungen.koorYStriche)
 				{
-					if (!ob1)
+					if (!nurQuadrantI)
 					{
-						for (i = 1; ecke * i <= obenY; i++)// unterhalb des Nullpunkts Markierungsstriche zeichnen
+						for (i = 1; einheit * i <= obenY; i++)// unterhalb des Nullpunkts Markierungsstriche zeichnen
 						{
-							y = (float)(ecke * i);
+							y = (float)(einheit * i);
 							g.DrawLine(penD, -pfeil, y, pfeil, y);
 						}
 					}
-					for (i = 0; ecke * i > untenY; i--)//oberhalb des Nullpunkts
+					for (i = 0; einheit * i > untenY; i--)//oberhalb des Nullpunkts
 					{
-						y = (float)(ecke * i);
+						y = (float)(einheit * i);
 						g.DrawLine(penD, -pfeil, y, pfeil, y);
 					}
 				}
 
 				if (einstellungen.koorYZahlen)
 				{
-					for (i = 1; -ecke* i > untenY; i++)
+					for (i = 1; -einheit* i > untenY; i++)
 					{
-						y = (float)(-ecke * i);
+						y = (float)(-einheit * i);
 						zahl = i.ToString();
 						grö = g.MeasureString(zahl, font);
 						g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), (float)(y - grö.Height / 2));
 					}
-					if (!ob1)
+					if (!nurQuadrantI)
 					{
-						for (i = -1; -ecke* i <= obenY; i--)//Zahlen der anderen Markierungen zeichnen
+						for (i = -1; -einheit* i <= obenY; i--)//Zahlen der anderen Markierungen zeichnen
 						{
-							y = (float)(-ecke * i);
+							y = (float)(-einheit * i);
 							zahl = i.ToString();
 							grö = g.MeasureString(zahl, font);
 							g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), (float)(y - grö.Height / 2));
@@ -940,17 +940,17 @@ namespace Werkzeugmacher
 
 			if (einstellungen.koorObZAchse)//die z-Achse schräg durch den Nullpunkt
 			{
-				if (ob1)
+				if (nurQuadrantI)
 					zaFaktor = 0.95f;
 				else
 					zaFaktor = einstellungen.koorZFaktor;
 				zEnde = (float)(Math.Max(untenX, -obenY) * zaFaktor);//Ende der z-Achse mit dem Pfeil
 				zLänge = (float)(Math.Min(obenX, -untenY) * zaFaktor);
-				if (ob1) //falls nur der Quadrant I soll die z-Achse im Nullpunkt enden
+				if (nurQuadrantI) //falls nur der Quadrant I soll die z-Achse im Nullpunkt enden
 					untenY = 0;
 				else
 					untenY = -zLänge;
-				if (ob1)
+				if (nurQuadrantI)
 					untenX = 0;
 				else
 					untenX = zLänge;
@@ -963,27 +963,27 @@ namespace Werkzeugmacher
 				}
 				if (einstellungen.koorZStriche)
 				{
-					if (!ob1)
+					if (!nurQuadrantI)
 					{
-						for (i = 0; (y = ecke* i / 2) <= zLänge; i++)//auf der -z_Achse
+						for (i = 0; (y = einheit* i / 2) <= zLänge; i++)//auf der -z_Achse
 							g.DrawLine(penD, (float)(y - pfeil), -y, (float)(y + pfeil), -y);
 					}
-					for (i = -1; (y = ecke* i / 2)> zEnde; i--)//auf der +z-Achse
+					for (i = -1; (y = einheit* i / 2)> zEnde; i--)//auf der +z-Achse
 						g.DrawLine(penD, (float)(y - pfeil), -y, (float)(y + pfeil), -y);
 				}
 				if (einstellungen.koorZZahlen)
 				{
 
-					if (!ob1)
+					if (!nurQuadrantI)
 					{
-						for (i = 1; (y = ecke* i / 2) <= zLänge; i++)
+						for (i = 1; (y = einheit* i / 2) <= zLänge; i++)
 						{
 							zahl = (-i).ToString();
 							grö = g.MeasureString(zahl, font);
 							g.DrawString(zahl, font, brushH, (float)(y - grö.Width - 1.5 * pfeil), -y - grö.Height / 2);
 						}
 					}
-					for (i = -1; (y = ecke* i / 2)> zEnde; i--)//Zahlen der anderen Markierungen zeichnen
+					for (i = -1; (y = einheit* i / 2)> zEnde; i--)//Zahlen der anderen Markierungen zeichnen
 					{
 						zahl = (-i).ToString();
 						grö = g.MeasureString(zahl, font);
@@ -1077,7 +1077,7 @@ namespace Werkzeugmacher
 		{
 			if (mausX == -99999 || posX == 99999)
 				return;
-			float dx, dy, sinW, cosW, dx2, dy2, dmx, length;
+			float dx, dy, sinW, cosW, dx2, dy2, dmx, länge;
 			dx = mausXneu - posX;
 			dy = mausYneu - posY;
 			sinW = (float)Math.Sin(-drehung / 180 * Math.PI);
@@ -1093,10 +1093,10 @@ namespace Werkzeugmacher
 					break;
 				case 2://bei Ziehen des Handgriffen die Länge anpassen
 					dmx = sinW * (mausX - posX) + cosW * (mausY - posY);
-					length = (float)(this.len * dy2 / dmx);
-					if (length >= 100)//Mindestlänge des Geodreiecks
+					länge = (float)(this.len * dy2 / dmx);
+					if (länge >= 100)//Mindestlänge des Geodreiecks
 					{
-						this.len = length;
+						this.len = länge;
 						mausX = mausXneu;
 						mausY = mausYneu;
 					}
@@ -1491,26 +1491,26 @@ namespace Werkzeugmacher
 		{
 			Graphics g = null;
 			g = pictureBoxWerkzeug.CreateGraphics();
-			float breite, height;
-			float xyShift = 0, xyShift2 = 0;
+			float breite, höhe;
+			float xVerschiebung = 0, yVerschiebung = 0;
 			breite = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-			height = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
+			höhe = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
 			if (einstellungen.werkzeugart == Werkzeugart.Koordinatensystem)
 			{
-				xyShift = einstellungen.koorXVerschiebung;
-				xyShift2 = einstellungen.koorYVerschiebung;
+				xVerschiebung = einstellungen.koorXVerschiebung;
+				yVerschiebung = einstellungen.koorYVerschiebung;
 				einstellungen.koorXVerschiebung =
 					(float)(einstellungen.koorXVerschiebung * breite / pictureBoxWerkzeug.ClientRectangle.Width);
 				einstellungen.koorYVerschiebung =
-					(float)(einstellungen.koorYVerschiebung * height / pictureBoxWerkzeug.ClientRectangle.Height);
+					(float)(einstellungen.koorYVerschiebung * höhe / pictureBoxWerkzeug.ClientRectangle.Height);
 			}
-			kopieren(breite, height, g);
+			kopieren(breite, höhe, g);
 			if (g != null)
 				g.Dispose();
 			if (einstellungen.werkzeugart == Werkzeugart.Koordinatensystem)
 			{
-				einstellungen.koorXVerschiebung = xyShift;
-				einstellungen.koorYVerschiebung = xyShift2;
+				einstellungen.koorXVerschiebung = xVerschiebung;
+				einstellungen.koorYVerschiebung = yVerschiebung;
 			}
 		}//buttonKopierenBildschirm_Click
 
