@@ -1144,15 +1144,15 @@ namespace Werkzeugmacher
 			float dx2 = (float)(cosW * dx - sinW * dy);
 			float dy2 = (float)(sinW * dx + cosW * dy);
 			dmx = (float)(cosW * (mausX - posX) - sinW * (mausY - posY));//Position der alten Maus relativ zum Lineal
-			switch (werkzeugBereich - 1)
+			switch (werkzeugBereich)
 			{
-				case 0://drehen 
+				case 1://drehen 
 					drehung += (float)(drehwinkel(dx, dy) - drehwinkel(mausX - posX, mausY - posY));
 					//kann Lineal nicht verschieben
 					mausX = mausXneu;
 					mausY = mausYneu;
 					break;
-				case 1://bei Ziehen des Handgriffen die Länge anpassen
+				case 2://bei Ziehen des Handgriffen die Länge anpassen
 					r = len + dx2 - dmx;//die Differenz der Längenänderung verschieben
 					if (r >= Math.Max(100, drehPunktAbstand)) //das Lineal kann nicht auf weniger als 10 cm reduziert werden
 					{
@@ -1161,15 +1161,15 @@ namespace Werkzeugmacher
 						mausY = mausYneu;
 					}
 					break;
-				case 2:// verschieben
+				case 3:// verschieben
 					posX += mausXneu - mausX;
 					posY += mausYneu - mausY;
 					mausX = mausXneu;
 					mausY = mausYneu;
 					break;
-				case 3:
+				case 4:
 					return;
-				case 4://den Drehpunkt entlang der Linealkante verschieben
+				case 5://den Drehpunkt entlang der Linealkante verschieben
 					r = drehPunktAbstand + dx2 - dmx;
 					if (r < 0)
 						r = 0;
