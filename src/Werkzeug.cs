@@ -242,8 +242,8 @@ namespace Werkzeugmacher
         PointF ecke1 = einstellungen.quaderEcke1,
         ecke2 = einstellungen.quaderEcke2,
         ecke3 = einstellungen.quaderEcke3;
-        float rechts = (float)(breite - einstellungen.linienbreiteN),
-            oben = (float)(höhe - einstellungen.linienbreiteN);
+        float rechts = breite - einstellungen.linienbreiteN,
+            oben = höhe - einstellungen.linienbreiteN;
         if (ecke3.X >= breite || ecke3.Y <= -höhe)//prüfen ob der Quader aus dem Fenster ragt => dann wird er zurückgedrängt
         {
             float dx = 0,
@@ -283,7 +283,7 @@ namespace Werkzeugmacher
             dy1 = ecke2.Y - ecke1.Y,
             dx2 = ecke3.X - ecke2.X,
             dy2 = ecke3.Y - ecke2.Y;
-        schritt = (float)(einstellungen.pixelProEinheit / (float)einstellungen.gitterVerfeinerung);
+        schritt = einstellungen.pixelProEinheit / einstellungen.gitterVerfeinerung;
         if (obAufBildschirm || !einstellungen.quaderGitterlinienNichtKopieren)//auf dem Bildschirm immer, beim Kopieren nur falls gewünscht die Gitterlinien zeichnen
         {
             pen = new Pen(penG.Color, penG.Width);//eine Kopie
@@ -291,7 +291,7 @@ namespace Werkzeugmacher
                 pen.DashStyle = DashStyle.Dot;
             for (i = 0; i * schritt <= höhe; i++)//oberhalb von Quader: verfeinerten Raster
             {
-                float v = (float)(i * schritt);
+                float v = i * schritt;
                 Pen stift;
                 if (i % einstellungen.gitterVerfeinerung != 0)
                     stift = pen;
@@ -301,7 +301,7 @@ namespace Werkzeugmacher
             }//for
             for (i = 0; i * schritt <= breite; i++)//rechts vom Quader
             {
-                float h = (float)(i * schritt);
+                float h = i * schritt;
                 Pen stift;
                 if (i % einstellungen.gitterVerfeinerung != 0)
                     stift = pen;
@@ -365,21 +365,21 @@ namespace Werkzeugmacher
             if (Math.Abs(winkel) <= 45)
             {
                 snX = breite;
-                snY = (float)(sinW * breite / cosW);
+                snY = sinW * breite / cosW;
                 if (Math.Abs(snY) > höhe)
                 {
-                    snX = (float)(cosW * höhe / sinW);
+                    snX = cosW * höhe / sinW;
                     snY = höhe;
                 }
             }
             else
             {
                 snY = höhe;
-                snX = (float)(cosW * höhe / sinW);
+                snX = cosW * höhe / sinW;
                 if (Math.Abs(snX) > breite)
                 {
                     snX = breite;
-                    snY = (float)(sinW * breite / cosW);
+                    snY = sinW * breite / cosW;
                 }
             }
             return new PointF(snX, snY);
@@ -428,7 +428,7 @@ namespace Werkzeugmacher
 			grö = new SizeF();
 			if (obTransparent)
 			{
-				y = (float)(this.len);
+				y = this.len;
 				g.TranslateTransform(posX, posY);
 				g.RotateTransform(drehung);
 			}
@@ -440,11 +440,11 @@ namespace Werkzeugmacher
 			else
 			{
 				u = Math.Min(breite, höhe);//Kantenlänge, damit kleineres sichtbar ist
-				y = (float)(u * 0.707106769f);
+				y = u * 0.707106769f;
 				g.TranslateTransform((u + 1) / 2, (u + 1) / 2);
 				g.RotateTransform(-45);
 			}
-			font2 = new Font("Microsoft Sans Serif", (float)(einstellungen.schriftgröße * einstellungen.geoWinkelFaktor));
+			font2 = new Font("Microsoft Sans Serif", einstellungen.schriftgröße * einstellungen.geoWinkelFaktor);
 			ecken = new PointF[3] { new PointF(-y, 0), new PointF(y, 0), new PointF(0, -y) };
 
 			if (obTransparent)
@@ -456,13 +456,13 @@ namespace Werkzeugmacher
 			#region Geodreieck zeichnen
 			r = einstellungen.pixelProEinheit;
 
-			p = (float)(r / 10);
-			t = (float)(einstellungen.pixelProEinheit * 0.2f);
+			p = r / 10;
+			t = einstellungen.pixelProEinheit * 0.2f;
 			grö = g.MeasureString("0", font2);
-			u = (float)(y * 0.707106769f - t);
+			u = y * 0.707106769f - t;
 			float v;
 			float s;
-			v = (float)(u - t - 2 * grö.Height);
+			v = u - t - 2 * grö.Height;
 
 #region der linke obere Mittellinien-Teil
 
@@ -482,8 +482,8 @@ namespace Werkzeugmacher
 			#region Der obere Teil der Geodreiecks - Linien
 			for (int i = 3; i * p < v - t / 2; i++) // kürzeste Linie 5 mm, min. 0,5mm Lücke 
 			{
-				s = (float)(i * p);
-				x = (float)(Math.Sqrt((float)v * v - (float)s * s) - t / 2); //x-Koordinate der schrägen
+				s = i * p;
+				x = (float)(Math.Sqrt(v * v - s * s) - t / 2); //x-Koordinate der schrägen
 
 				if (i % 5 == 0)
 				{// die 5 mm Linien durchgehend
@@ -501,13 +501,13 @@ namespace Werkzeugmacher
 			int grenze = (int)((y - r / 2) / p);
 			for (int i = -grenze; i <= grenze; i++) //Skala auf der langen Kante von links nach rechts zeichnen
 			{
-				s = (float)(i * p); //s die x-Werte wo die einzelnen zur x-Achse parallelen Linien sind
+				s = i * p; //s die x-Werte wo die einzelnen zur x-Achse parallelen Linien sind
 				if (i % 10 == 0)//so lang wie t breit, um auf der rechten Seite den Winkel hinzuschreiben
 				{
 					g.DrawLine(penD, s, 0, s, -t);
 					if (Math.Abs(s) < v || Math.Abs(s) > u)//ob im oberen Bereich in einer Lücke da der Ziffer geschrieben werden könnte
 					{
-						str = ((int)(i / 10)).ToString();
+						str = (i / 10).ToString();
 						grö = g.MeasureString(str, font);
 						g.DrawString(str, font, brushH, s - grö.Width / 2, -grö.Height - t);
 					}
@@ -652,8 +652,8 @@ namespace Werkzeugmacher
 																					 einstellungen.linealFarbe.B * 3 / 4);
 
 				dreieck = new PointF[3] { new PointF(drehPunktAbstand, 0),
-																	new PointF((float)(drehPunktAbstand + r / 8), (float)(r / 2)),
-																	new PointF((float)(drehPunktAbstand - r / 8), (float)(r / 2))
+																	new PointF(drehPunktAbstand + r / 8, r / 2),
+																	new PointF(drehPunktAbstand - r / 8, r / 2)
 															};
 				using (SolidBrush brush = new SolidBrush(bgFarbe))
 					g.FillPolygon(brush, dreieck);
@@ -674,20 +674,20 @@ namespace Werkzeugmacher
 				f = 0.2f;//falls Lineal sehr schmal ist werden die Linien kürzer gezeichnet
 			else
 				f = 0.4f;
-			s = (float)(einstellungen.pixelProEinheit * f);
+			s = einstellungen.pixelProEinheit * f;
 
 			zahl = null;
 			meas = new SizeF();
 
 			for (i = 0; i * schritt < breite; i++)
 			{
-				y = (float)(i * schritt);
+				y = i * schritt;
 				if (i % 10 == 0) // volle Zentimeter
 				{
 					g.DrawLine(penD, y, 0, y, s);
 					zahl = (i / 10).ToString();
 					meas = g.MeasureString(zahl, font);
-					l = (float)(y - meas.Width / 2);
+					l = y - meas.Width / 2;
 					if (l < 0)//falls der erste Untertstrich l kleiner 0 ist, setzen wir ihn auf Null, dass die Schrift sichtbar ist
 						l = 0;
 					g.DrawString(zahl, font, brushH, l, s + 1);
@@ -712,7 +712,7 @@ namespace Werkzeugmacher
 		PointF linealButtonPosS()
 		{
 			PointF koor;
-			float r = (float)(einstellungen.linealbreite * einstellungen.pixelProEinheit);
+			float r = einstellungen.linealbreite * einstellungen.pixelProEinheit;
 			koor = new PointF((float)(len - 1 - buttonRadius * 1.5),
 												(float)(r - 1 - buttonRadius * 1.5));
 			return koor;
@@ -721,7 +721,7 @@ namespace Werkzeugmacher
 		PointF linealButtonPosG()
 		{
 			PointF koor;
-			float r = (float)(einstellungen.linealbreite * einstellungen.pixelProEinheit);
+			float r = einstellungen.linealbreite * einstellungen.pixelProEinheit;
 			koor = new PointF((float)(len - 1 - buttonRadius * 4),
 												(float)(r - 1 - buttonRadius * 1.5));
 			return koor;
@@ -738,7 +738,7 @@ namespace Werkzeugmacher
 			int mod;
 			Pen pen, pen2;
 			float r = einstellungen.pixelProEinheit;
-			float schritt = (float)(r / einstellungen.gitterVerfeinerung);
+			float schritt = r / einstellungen.gitterVerfeinerung;
 			SizeF grö = new SizeF();
 			mod = einstellungen.karoEinheitHervorheben;
 			switch (mod)
@@ -764,7 +764,7 @@ namespace Werkzeugmacher
 
 			for (i = 0; i * schritt <= breite; i++)
 			{
-				x = (float)(i * schritt);
+				x = i * schritt;
 				if (i % einstellungen.gitterVerfeinerung != 0)
 					pen = penH2;
 				else
@@ -773,7 +773,7 @@ namespace Werkzeugmacher
 			}
 			for (i = 0; i * schritt <= höhe; i++)
 			{
-				y = (float)(i * schritt);
+				y = i * schritt;
 				if (i % einstellungen.gitterVerfeinerung != 0)
 					pen2 = penH2;
 				else
@@ -813,16 +813,16 @@ namespace Werkzeugmacher
 				einstellungen.koorYVerschiebung = höhe / 2 - 1.5f * pfeil - grö.Height;
 				einstellungen.koorXVerschiebung = -breite / 2 + 1.5f * pfeil + grö.Width;
 			}
-			untenX = (float)(breite / 2 - pfeil); //Paramete aus der einstellungen	
+			untenX = breite / 2 - pfeil; //Paramete aus der einstellungen	
 			if (Math.Abs(einstellungen.koorXVerschiebung) > untenX)
 				einstellungen.koorXVerschiebung = Math.Sign(einstellungen.koorXVerschiebung) * untenX;
-			untenY = (float)(höhe / 2 - pfeil);
+			untenY = höhe / 2 - pfeil;
 			if (Math.Abs(einstellungen.koorYVerschiebung) > untenY)
 				einstellungen.koorYVerschiebung = Math.Sign(einstellungen.koorYVerschiebung) * untenY;
 
 			//Achsen-Verschiebung
-			g.TranslateTransform((float)(einstellungen.koorXVerschiebung + breite / 2),
-														(float)(einstellungen.koorYVerschiebung + höhe / 2));
+			g.TranslateTransform(einstellungen.koorXVerschiebung + breite / 2,
+														einstellungen.koorYVerschiebung + höhe / 2);
 			//Innen-Bereich des Koordinaten-Systems
 			untenX = -(breite / 2 + einstellungen.koorXVerschiebung);
 			obenX = breite / 2 - einstellungen.koorXVerschiebung - 1;
@@ -830,7 +830,7 @@ namespace Werkzeugmacher
 			untenY = -(höhe / 2 + einstellungen.koorYVerschiebung) + 1;
 			einheit = einstellungen.pixelProEinheit;
 
-			linien = (float)(einheit / einstellungen.gitterVerfeinerung);
+			linien = einheit / einstellungen.gitterVerfeinerung;
 			if (einstellungen.koorGitternetzAnzeigen)
 			{
 				for (x = 0; x <= obenX; x += linien)//Gitternetz auf der positiven x -Achse
@@ -847,22 +847,22 @@ namespace Werkzeugmacher
 				g.DrawLine(penD, (nurQuadrantI ? 0 : untenX), 0, obenX, 0);//x-Achse	
 				if (einstellungen.koorXPfeil)
 				{
-					pfeile = new PointF[3] { new PointF((float)(obenX - pfeil), -pfeil), new PointF(obenX, 0),
-						new PointF((float)(obenX - pfeil), pfeil)};
+					pfeile = new PointF[3] { new PointF(obenX - pfeil, -pfeil), new PointF(obenX, 0),
+						new PointF(obenX - pfeil, pfeil)};
 					g.DrawLines(penD, pfeile);
 				}
 				if (einstellungen.koorXStriche)
 				{
 					for (i = 0; einheit * i < obenX; i++)// auf der x-Achse Markierungsstriche zeichnen
 					{
-						x = (float)(einheit * i);
+						x = einheit * i;
 						g.DrawLine(penD, x, -pfeil, x, pfeil);
 					}
 					if (!nurQuadrantI)
 					{
 						for (i = -1; einheit * i >= untenX; i--)//auf der -x-Achse
 						{
-							x = (float)(einheit * i);
+							x = einheit * i;
 							g.DrawLine(penD, x, -pfeil, x, pfeil);
 						}
 					}
@@ -871,19 +871,19 @@ namespace Werkzeugmacher
 				{
 					for (i = 1; einheit* i < obenX; i++)//Zahlen der anderen Markierungen zeichnen
 					{
-						x = (float)(einheit * i);
+						x = einheit * i;
 						zahl = i.ToString();
 						grö = g.MeasureString(zahl, font);
-						g.DrawString(zahl, font, brushH, (float)(x - grö.Width / 2), (float)(1.5 * pfeil));
+						g.DrawString(zahl, font, brushH, x - grö.Width / 2, (float)(1.5 * pfeil));
 					}
 					if (!nurQuadrantI)//und die -x-Achse Zahlen
 					{
 						for (i = -1; einheit* i >= untenX; i--)
 						{
-							x = (float)(einheit * i);
+							x = einheit * i;
 							zahl = i.ToString();
 							grö = g.MeasureString(zahl, font);
-							g.DrawString(zahl, font, brushH, (float)(x - grö.Width / 2), (float)(1.5 * pfeil));
+							g.DrawString(zahl, font, brushH, x - grö.Width / 2, (float)(1.5 * pfeil));
 						}
 					}
 				}
@@ -895,8 +895,8 @@ namespace Werkzeugmacher
 				g.DrawLine(penD, 0, y, 0, untenY);//y-Achse = <0;obenY] falls der y-Nullpunkt auf die untere x-Achse gesetzt ist, dann überall Nullpunkt=Minimum Pfeilzeichnern/Zahl
 				if (einstellungen.koorYPfeil)
 				{
-					pfeile = new PointF[3] {new PointF(-pfeil, (float)(untenY + pfeil)), new PointF(0, untenY),
-						new PointF(pfeil, (float)(untenY + pfeil))};
+					pfeile = new PointF[3] {new PointF(-pfeil, untenY + pfeil), new PointF(0, untenY),
+						new PointF(pfeil, untenY + pfeil)};
 					g.DrawLines(penD, pfeile);
 				}
 				if (einstellungen.koorYStriche)
@@ -905,13 +905,13 @@ namespace Werkzeugmacher
 					{
 						for (i = 1; einheit * i <= obenY; i++)// unterhalb des Nullpunkts Markierungsstriche zeichnen
 						{
-							y = (float)(einheit * i);
+							y = einheit * i;
 							g.DrawLine(penD, -pfeil, y, pfeil, y);
 						}
 					}
 					for (i = 0; einheit * i > untenY; i--)//oberhalb des Nullpunkts
 					{
-						y = (float)(einheit * i);
+						y = einheit * i;
 						g.DrawLine(penD, -pfeil, y, pfeil, y);
 					}
 				}
@@ -920,19 +920,19 @@ namespace Werkzeugmacher
 				{
 					for (i = 1; -einheit* i > untenY; i++)
 					{
-						y = (float)(-einheit * i);
+						y = -einheit * i;
 						zahl = i.ToString();
 						grö = g.MeasureString(zahl, font);
-						g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), (float)(y - grö.Height / 2));
+						g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), y - grö.Height / 2);
 					}
 					if (!nurQuadrantI)
 					{
 						for (i = -1; -einheit* i <= obenY; i--)//Zahlen der anderen Markierungen zeichnen
 						{
-							y = (float)(-einheit * i);
+							y = -einheit * i;
 							zahl = i.ToString();
 							grö = g.MeasureString(zahl, font);
-							g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), (float)(y - grö.Height / 2));
+							g.DrawString(zahl, font, brushH, (float)(-grö.Width - 1.5 * pfeil), y - grö.Height / 2);
 						}
 					}
 				}
@@ -944,8 +944,8 @@ namespace Werkzeugmacher
 					zaFaktor = 0.95f;
 				else
 					zaFaktor = einstellungen.koorZFaktor;
-				zEnde = (float)(Math.Max(untenX, -obenY) * zaFaktor);//Ende der z-Achse mit dem Pfeil
-				zLänge = (float)(Math.Min(obenX, -untenY) * zaFaktor);
+				zEnde = Math.Max(untenX, -obenY) * zaFaktor;//Ende der z-Achse mit dem Pfeil
+				zLänge = Math.Min(obenX, -untenY) * zaFaktor;
 				if (nurQuadrantI) //falls nur der Quadrant I soll die z-Achse im Nullpunkt enden
 					untenY = 0;
 				else
@@ -966,10 +966,10 @@ namespace Werkzeugmacher
 					if (!nurQuadrantI)
 					{
 						for (i = 0; (y = einheit* i / 2) <= zLänge; i++)//auf der -z_Achse
-							g.DrawLine(penD, (float)(y - pfeil), -y, (float)(y + pfeil), -y);
+							g.DrawLine(penD, y - pfeil, -y, y + pfeil, -y);
 					}
 					for (i = -1; (y = einheit* i / 2)> zEnde; i--)//auf der +z-Achse
-						g.DrawLine(penD, (float)(y - pfeil), -y, (float)(y + pfeil), -y);
+						g.DrawLine(penD, y - pfeil, -y, y + pfeil, -y);
 				}
 				if (einstellungen.koorZZahlen)
 				{
@@ -998,11 +998,11 @@ namespace Werkzeugmacher
 				if (einstellungen.koorObXAchse)
 					y = (float)(1.5 * pfeil);
 				else //falls xAchse nicht sichtbar, Nullpunkt trotzdem zentriert
-					y = (float)(-grö.Height / 2);
+					y = -grö.Height / 2;
 				if (einstellungen.koorObYAchse)
 					x = (float)(-grö.Width - 1.5 * pfeil);
 				else//falls yAchse nicht sichtbar, Nullpunkt trotzdem zentriert
-					x = (float)(-grö.Width / 2);
+					x = -grö.Width / 2;
 				g.DrawString("0", font, brushH, x, y);
 			}
 		}//koordinatensystemZeichnen
@@ -1087,13 +1087,13 @@ namespace Werkzeugmacher
 			switch (werkzeugBereich)
 			{
 				case 1: //drehen 
-					drehung += (float)(drehwinkel(dx, dy) - drehwinkel(mausX - posX, mausY - posY));
+					drehung += drehwinkel(dx, dy) - drehwinkel(mausX - posX, mausY - posY);
 					mausX = mausXneu;
 					mausY = mausYneu;
 					break;
 				case 2://bei Ziehen des Handgriffen die Länge anpassen
 					dmx = sinW * (mausX - posX) + cosW * (mausY - posY);
-					länge = (float)(this.len * dy2 / dmx);
+					länge = this.len * dy2 / dmx;
 					if (länge >= 100)//Mindestlänge des Geodreiecks
 					{
 						this.len = länge;
@@ -1147,7 +1147,7 @@ namespace Werkzeugmacher
 			switch (werkzeugBereich)
 			{
 				case 1://drehen 
-					drehung += (float)(drehwinkel(dx, dy) - drehwinkel(mausX - posX, mausY - posY));
+					drehung += drehwinkel(dx, dy) - drehwinkel(mausX - posX, mausY - posY);
 					//kann Lineal nicht verschieben
 					mausX = mausXneu;
 					mausY = mausYneu;
@@ -1199,7 +1199,7 @@ namespace Werkzeugmacher
 		PointF geoButtonPosS()
 		{//für die Overlay-Fenster (die nichts können außer maus greifen um sich zu drehen) einen Schaltknopf in der unteren rechten Ecke haben
 			PointF koor;
-			koor = new PointF((float)((len - 30) * 0.788675f), (float)(-(len - 30) * 0.211325f));
+			koor = new PointF((len - 30) * 0.788675f, -(len - 30) * 0.211325f);
 			return koor;
 		}//geoButtonPosS	
 
@@ -1295,8 +1295,8 @@ namespace Werkzeugmacher
 				switch (einstellungen.werkzeugart)
 				{
 					case Werkzeugart.Koordinatensystem:
-						dx = (float)(e.Location.X - mausX);
-						dy = (float)(e.Location.Y - mausY);
+						dx = e.Location.X - mausX;
+						dy = e.Location.Y - mausY;
 						einstellungen.koorXVerschiebung += dx;
 						einstellungen.koorYVerschiebung += dy;
 						//die aktuelle Mausposition für die nächste Bewegung merken
@@ -1360,8 +1360,8 @@ namespace Werkzeugmacher
 						else //wird gar kein Eck verschoben, dann wollen wir den Quader mitsammt der 3 Ecken verschieben
 						{
 							r = pictureBoxWerkzeug.ClientRectangle;
-							x = (float)(e.Location.X - mausX);
-							y = (float)(e.Location.Y - mausY);
+							x = e.Location.X - mausX;
+							y = e.Location.Y - mausY;
 							mausX = e.Location.X;
 							mausY = e.Location.Y;
 							if (x + einstellungen.quaderEcke1.X < 0)
@@ -1410,7 +1410,7 @@ namespace Werkzeugmacher
 			switch (art)
 			{
 				case Werkzeugart.Lineal:
-					l = (float)(einstellungen.linealbreite * einstellungen.pixelProEinheit);
+					l = einstellungen.linealbreite * einstellungen.pixelProEinheit;
 					if (einstellungen.linealDrehung % 2 != 0) //senkrecht liegendes Lineal: die Breite ist die Linealbreite
 						*(b) = l; //sonst die Höhe
 					else
@@ -1419,9 +1419,9 @@ namespace Werkzeugmacher
 				case Werkzeugart.Geodreieck:
 					if (einstellungen.geoDrehung != 0)
 					{
-						size = (float)Math.Min((*h), (*b / 2));
+						size = Math.Min((*h), (*b / 2));
 						*(h) = size;
-						*(b) = (float)(2 * size);
+						*(b) = 2 * size;
 					}
 					else if ((*b) < (*h))
 						*(h) = *(b);
@@ -1442,8 +1442,8 @@ namespace Werkzeugmacher
 				case Werkzeugart.Quader:
 					if (!einstellungen.quaderGitterlinienNichtKopieren)
 						break;
-					*(b) = (float)(einstellungen.quaderEcke3.X - einstellungen.quaderEcke1.X + 2 * einstellungen.linienbreiteN);
-					*(h) = (float)(-einstellungen.quaderEcke3.Y + einstellungen.quaderEcke1.Y + 2 * einstellungen.linienbreiteN);
+					*(b) = einstellungen.quaderEcke3.X - einstellungen.quaderEcke1.X + 2 * einstellungen.linienbreiteN;
+					*(h) = -einstellungen.quaderEcke3.Y + einstellungen.quaderEcke1.Y + 2 * einstellungen.linienbreiteN;
 					break;
 				default:
 					break;
@@ -1500,9 +1500,9 @@ namespace Werkzeugmacher
 				xVerschiebung = einstellungen.koorXVerschiebung;
 				yVerschiebung = einstellungen.koorYVerschiebung;
 				einstellungen.koorXVerschiebung =
-					(float)(einstellungen.koorXVerschiebung * breite / pictureBoxWerkzeug.ClientRectangle.Width);
+					einstellungen.koorXVerschiebung * breite / pictureBoxWerkzeug.ClientRectangle.Width;
 				einstellungen.koorYVerschiebung =
-					(float)(einstellungen.koorYVerschiebung * höhe / pictureBoxWerkzeug.ClientRectangle.Height);
+					einstellungen.koorYVerschiebung * höhe / pictureBoxWerkzeug.ClientRectangle.Height;
 			}
 			kopieren(breite, höhe, g);
 			if (g != null)
