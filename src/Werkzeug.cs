@@ -253,12 +253,9 @@ namespace Werkzeugmacher
             if (ecke3.Y <= -oben)
                 dy = Math.Min(-(ecke3.Y + oben) + 1, -ecke1.Y - einstellungen.linienbreiteN);
             //hochschieben, aber nicht soweit hoch, dass der Quader oben verschwindet
-            PointF o = new PointF(ecke1.X - dx, ecke1.Y + dy);		//da die y-Achse invertiert ist muss man oben abziehen
-            ecke1 = o;
-            PointF o2 = new PointF(ecke2.X - dx, ecke2.Y + dy);
-            ecke2 = o2;
-            PointF o3 = new PointF(ecke3.X - dx, ecke3.Y + dy);
-            ecke3 = o3;
+            ecke1 = new PointF(ecke1.X - dx, ecke1.Y + dy);		//da die y-Achse invertiert ist muss man oben abziehen
+            ecke2 = new PointF(ecke2.X - dx, ecke2.Y + dy);
+            ecke3 = new PointF(ecke3.X - dx, ecke3.Y + dy);
             //bis zu wieviel einfahren
             float faktorX = 1;
             if (ecke3.X > rechts)
@@ -268,10 +265,8 @@ namespace Werkzeugmacher
                 faktorY = (oben + ecke1.Y) / (-ecke3.Y + ecke1.Y);
             if (faktorX < 1 || faktorY < 1)
             {
-                PointF o4 = new PointF(ecke1.X + (ecke2.X - ecke1.X) * faktorX, ecke1.Y + (ecke2.Y - ecke1.Y) * faktorY);
-                ecke2 = o4;
-                PointF o5 = new PointF(ecke1.X + (ecke3.X - ecke1.X) * faktorX, ecke1.Y + (ecke3.Y - ecke1.Y) * faktorY);
-                ecke3 = o5;
+                ecke2 = new PointF(ecke1.X + (ecke2.X - ecke1.X) * faktorX, ecke1.Y + (ecke2.Y - ecke1.Y) * faktorY);
+                ecke3 = new PointF(ecke1.X + (ecke3.X - ecke1.X) * faktorX, ecke1.Y + (ecke3.Y - ecke1.Y) * faktorY);
             }
             //diese Einstellung gilt wieder für die Zeichnung
             einstellungen.quaderEcke1 = ecke1;
@@ -316,7 +311,6 @@ namespace Werkzeugmacher
         if (obAufBildschirm)  //falls jemand den Quader bearbeiten will: die 3 Ecken herausheben
         {
             Pen penQuaderEcken = new Pen(Color.Red);
-            r = quaderkreis;
             g.DrawEllipse(penQuaderEcken, ecke1.X - r, ecke1.Y - r, 2 * r, 2 * r);
             g.DrawEllipse(penQuaderEcken, ecke2.X - r, ecke2.Y - r, 2 * r, 2 * r);
             g.DrawEllipse(penQuaderEcken, ecke3.X - r, ecke3.Y - r, 2 * r, 2 * r);
@@ -739,7 +733,6 @@ namespace Werkzeugmacher
 			Pen pen, pen2;
 			float r = einstellungen.pixelProEinheit;
 			float schritt = r / einstellungen.gitterVerfeinerung;
-			SizeF grö = new SizeF();
 			mod = einstellungen.karoEinheitHervorheben;
 			switch (mod)
 			{
@@ -1271,7 +1264,6 @@ namespace Werkzeugmacher
 			Rectangle clientBounds;
 			Werkzeugart art;
 			Rectangle r;
-			Point ep;
 			if (mausX == -99999) //am Anfang gibt es kein vorhergehendes Bild, das bewegt werden kann
 				return;
 
@@ -1311,10 +1303,8 @@ namespace Werkzeugmacher
 						if (quaderecke != 0)
 						{
 							clientBounds = pictureBoxWerkzeug.ClientRectangle;//bis zu 1 Pixel breit und hoch muss der Rand frei bleiben
-							ep = e.Location;
-							PointF xy = new PointF(ep.X, ep.Y);
-							x = xy.X + 1;
-							y = xy.Y - clientBounds.Height + 1;
+							x = e.Location.X + 1;
+							y = e.Location.Y - clientBounds.Height + 1;
 
 							switch (quaderecke)
 							{
@@ -1327,8 +1317,7 @@ namespace Werkzeugmacher
 										y = 0;
 									if (y - 5 < einstellungen.quaderEcke2.Y)
 										y = einstellungen.quaderEcke2.Y + 5;
-									PointF vier = new PointF(x, y);
-									einstellungen.quaderEcke1 = vier;
+									einstellungen.quaderEcke1 = new PointF(x, y);
 									break;
 								case 2:
 									if (x - 5 < einstellungen.quaderEcke1.X)
@@ -1339,8 +1328,7 @@ namespace Werkzeugmacher
 										y = einstellungen.quaderEcke1.Y - 5;
 									if (y - 5 < einstellungen.quaderEcke3.Y)
 										y = einstellungen.quaderEcke3.Y + 5;
-									PointF zwei = new PointF(x, y);
-									einstellungen.quaderEcke2 = zwei;
+									einstellungen.quaderEcke2 = new PointF(x, y);
 									break;
 								case 3:
 
@@ -1352,8 +1340,7 @@ namespace Werkzeugmacher
 										y = einstellungen.quaderEcke2.Y - 5;
 									if (y <= -clientBounds.Height + 1)
 										y = -clientBounds.Height + 2;
-									PointF drei = new PointF(x, y);
-									einstellungen.quaderEcke3 = drei;
+									einstellungen.quaderEcke3 = new PointF(x, y);
 									break;
 							}//switch Quaderecken
 						}//falls eine Quaderecke verschoben wird
@@ -1529,8 +1516,7 @@ namespace Werkzeugmacher
 			ShowInTaskbar = true;
 			Text = art.ToString();
 			TopMost = true;
-			Color rgb = Color.White;
-			TransparencyKey = rgb;
+			TransparencyKey = Color.White;
 			pictureBoxWerkzeug.Dock = DockStyle.Fill;
 			WindowState = FormWindowState.Maximized;
 			obTransparent = true;
